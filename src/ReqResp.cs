@@ -1,0 +1,9 @@
+/*
+ * Empty abstract base shared by every request and reply shape; it cannot be instantiated.
+ */
+namespace GalveRix.ApiStructs
+{
+    public abstract class ReqResp
+    {
+    }
+} 
